@@ -107,6 +107,6 @@ namespace 마우스_이벤트_예광탄
         ME_MIDDLEDOWN = 32, 
         ME_MIDDLEUP = 64, 
         ME_WHEEL = 2048, 
-        ME_ABSOULUTE = 0x8000
+        ME_ABSOLUTE = 0x8000
     }
 }
