@@ -66,9 +66,7 @@ namespace 마우스_이벤트_예광탄
             }
             // The position is read after the action, so the logged coordinate reflects the move
             // just made.
-            System.Drawing.Point Pos;
-            Pos = MouseController.GetPos();
-            lbox_event.Items.Add(string.Format("마우스 좌표:{0}", Pos));
+            lbox_event.Items.Add(string.Format("마우스 좌표:{0}", MouseController.GetPos()));
             // Selecting the newest item keeps the latest entry scrolled into view as the log
             // grows.
             lbox_event.SelectedIndex = lbox_event.Items.Count - 1;
@@ -88,8 +86,7 @@ namespace 마우스_이벤트_예광탄
             lbox_key.Items.Add("Enter          마우스 왼쪽 버튼 클릭");
             lbox_key.Items.Add("Tap           마우스 왼쪽 버튼 뗌");
             // Logs the starting position so later moves can be compared against it.
-            System.Drawing.Point Pos = MouseController.GetPos();
-            lbox_event.Items.Add(string.Format("마우스 좌표:{0}", Pos));
+            lbox_event.Items.Add(string.Format("마우스 좌표:{0}", MouseController.GetPos()));
         }
     }
 
