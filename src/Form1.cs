@@ -3,9 +3,9 @@ using System.Windows.Forms;
 
 namespace 마우스_이벤트_예광탄
 {
-    public partial class Form1 : System.Windows.Forms.Form
+    public partial class Form1 : Form
     {
-        private void Form1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e) 
+        private void Form1_KeyDown(object sender, KeyEventArgs e)
         {
             // Each bound key performs one pointer action and logs it, then falls through to the
             // shared position log below.
@@ -72,7 +72,7 @@ namespace 마우스_이벤트_예광탄
             lbox_event.SelectedIndex = lbox_event.Items.Count - 1;
         }
 
-        private void Form1_Load(object sender, System.EventArgs e) 
+        private void Form1_Load(object sender, EventArgs e)
         {
             lbox_key.Items.Add("←              왼쪽으로 1 이동");
             lbox_key.Items.Add("→              오른쪽으로 1 이동");
